@@ -1,0 +1,57 @@
+using System;
+
+namespace Proto
+{
+	/// <summary>
+	/// Single-slot message carrying an int32 type value.
+	/// </summary>
+	public class Proto50101419 : ProtoMessage, IDisposable, IObjectInPool
+	{
+
+		public int type = 0;
+
+		public Proto50101419() {
+			// One slot, index 0.
+			m_field_size = 1;
+			init_fields ();
+			reset ();
+		}
+
+		public void reset() {
+			ProtoField field = null;
+	
+			field = m_field_list[0];
+			field.field_type = 1;
+			field.int32_value = 0;
+			type = 0;
+		}	
+
+		public void Dispose()
+		{
+			// Returns the instance to the pool for reuse.
+			ProtoFactory.Instance().recycle_instance<Proto50101419>("Proto50101419", this);
+		}
+
+
+		public override void Serialize(ProtoWriterStream stream)
+		{
+			ProtoField field = null;
+
+			field = m_field_list[0];
+			field.int32_value = type;
+
+			serialize_stream (stream);
+		}
+
+		public override void Deserialize(ProtoReaderStream stream)
+		{
+			// Reset first so a missing type reads as 0.
+			reset ();
+			unserialize_stream (stream);
+			ProtoField field = null;
+
+			field = m_field_list[0];
+			type = field.int32_value;
+		}
+	}
+}

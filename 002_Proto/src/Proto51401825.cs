@@ -1,0 +1,55 @@
+using Tasharen;
+using Proto;
+
+namespace Proto
+{
+  public class Proto51401825 : ProtoMessage, System.IDisposable, IObjectInPool
+  {
+    /// <summary>
+    /// 投资ID
+    /// </summary>
+    public int invest_id;
+    public Proto51401825()
+    {
+      // One int32 slot holding invest_id.
+      m_field_size = 1;
+      init_fields();
+      this.reset();
+    }
+    public void reset()
+    {
+      ProtoField tmp_field = null;
+      //field[1].
+      tmp_field = m_field_list[0];
+      tmp_field.field_type = (int)ProtoDefine.TYPE_INT32;;
+      tmp_field.int32_value = 0;
+      this.invest_id = 0;
+    }
+
+    public void Dispose() 
+    {
+      ProtoFactory.Instance().recycle_instance("Proto51401825", this);
+    }
+
+    public override void Serialize(ProtoWriterStream stream)
+    {
+      //field[1].
+      m_field_list[0].int32_value = this.invest_id;
+
+
+      serialize_stream(stream);
+    }
+
+    public override void Deserialize(ProtoReaderStream stream)
+    {
+      // Reset first so an absent invest_id reads back as zero.
+      this.reset();
+      unserialize_stream(stream);
+      ProtoField tmp_field = null;
+      //field[1].
+      tmp_field = m_field_list[0];
+      this.invest_id = tmp_field.int32_value;
+
+    }
+  }
+}
