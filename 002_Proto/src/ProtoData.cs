@@ -26,7 +26,7 @@ namespace Proto
             ProtoField field=null;
         
             field = m_field_list[0];
-            field.field_type=eFieldType.Int32;
+            field.field_type=eFieldType.RepeatedInt32;
         
             listen_msg.Clear();
             // On the first reset the slot holds nothing, so it is linked to listen_msg itself. On
@@ -124,7 +124,7 @@ namespace Proto
             field.int32_value = 0;
             act_index=0;
             field = m_field_list[3];
-            field.field_type=eFieldType.Message;
+            field.field_type=eFieldType.RepeatedMessage;
             field.field_type_name="ProtoSecondBuyItem";
         
             // The items left from the previous use are disposed and the list is emptied. Each item
@@ -147,7 +147,7 @@ namespace Proto
                 (field.object_value as IList).Clear();
             }
             field = m_field_list[4];
-            field.field_type=eFieldType.Message;
+            field.field_type=eFieldType.RepeatedMessage;
             field.field_type_name="ProtoSecondBuyItem";
         
             // Same disposal rule as cur_shop_list. The two lists are separate objects, so
@@ -645,7 +645,7 @@ namespace Proto
             field.int32_value = 0;
             draw_type=0;
             field = m_field_list[1];
-            field.field_type=eFieldType.Message;
+            field.field_type=eFieldType.RepeatedMessage;
             field.field_type_name="ProtoItem";
         
             // Rewards from the previous use are returned to their pool before the message is
@@ -769,7 +769,7 @@ namespace Proto
             ProtoField field=null;
         
             field = m_field_list[0];
-            field.field_type=eFieldType.Message;
+            field.field_type=eFieldType.RepeatedMessage;
             field.field_type_name="ProtoMarLeague";
         
             // ProtoMarLeague entries from the previous use are disposed before the list is

@@ -2,9 +2,6 @@ namespace Proto
 {
     public partial class ProtoFactory
     {
-        private string[] m_sort_key_list = null;
-        private IPool[] m_sort_pool_list = null;
-
         private static ProtoFactory _instance = null;
 
         public static ProtoFactory Instance()

@@ -11,6 +11,22 @@ namespace Proto
     /// </summary>
     public class ProtoField : IObjectInPool
     {
+        public const int TYPE_UINT32 = 1;
+        public const int TYPE_UINT64 = 2;
+        public const int TYPE_DOUBLE = 6;
+        public const int TYPE_STRING = 7;
+        public const int TYPE_MESSAGE = 8;
+
+        public enum FIELD_TYPE
+        {
+            INT32 = 1,
+            INT64 = 2,
+            DOUBLE = 6,
+            STRING = 7,
+            MESSAGE = 8,
+            REPEATED_MESSAGE = 108,
+        }
+
         private UInt64 _field_type;
         private string _field_type_name;
 
