@@ -25,6 +25,13 @@ namespace Proto
 			// that match. A misspelt key leaves its pool reachable only under the wrong name.
 			// Registering the same name twice makes Dictionary.Add throw ArgumentException, which
 			// aborts Init before either array is assigned.
+			temp.Add("ClothInsertInfo", new ObjectPool<ClothInsertInfo>());
+			temp.Add("Proto11401720", new ObjectPool<Proto11401720>());
+			temp.Add("Proto11401721", new ObjectPool<Proto11401721>());
+			temp.Add("Proto11401722", new ObjectPool<Proto11401722>());
+			temp.Add("Proto11401723", new ObjectPool<Proto11401723>());
+			temp.Add("Proto51401721", new ObjectPool<Proto51401721>());
+			temp.Add("Proto51401722", new ObjectPool<Proto51401722>());
 			temp.Add("ProtoBurRefiTre", new ObjectPool<ProtoBurRefiTre>());
 			temp.Add("Proto11403410", new ObjectPool<Proto11403410>());
 			temp.Add("Proto50101651", new ObjectPool<Proto50101651>());

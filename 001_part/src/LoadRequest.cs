@@ -1,0 +1,4 @@
+public class LoadRequest
+{
+    public delegate void DownCompleteDelegate(LoadParam param);
+}

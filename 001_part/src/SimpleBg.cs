@@ -1,0 +1,7 @@
+/// <summary>
+/// A background picture of its own, by url.
+/// </summary>
+public class SimpleBg : UIWidget
+{
+    public string url;
+}
