@@ -32,6 +32,7 @@ public class ProtoFactoryTests
         item.timeout = ulong.MaxValue - 5;
         item.tips_time_map.AddRange(new[] { 1, 2, 3 });
         item.equipment.star = 4;
+        item.equipment.zodiac_attr.base_attr = -1.25;
         reward.reward_set.Add(item);
         ProtoPairLongString pair = factory.create_instance("ProtoPairLongString") as ProtoPairLongString;
         pair.key = 42;
@@ -50,6 +51,7 @@ public class ProtoFactoryTests
         Assert.Equal(ulong.MaxValue - 5, readItem.timeout);
         Assert.Equal(new[] { 1, 2, 3 }, readItem.tips_time_map);
         Assert.Equal(4, readItem.equipment.star);
+        Assert.Equal(-1.25, readItem.equipment.zodiac_attr.base_attr);
         ProtoPairLongString readPair = Assert.Single(readReward.role_id_name);
         Assert.Equal(42, readPair.key);
         Assert.Equal("name", readPair.value);

@@ -3,7 +3,8 @@ using System;
 namespace Proto
 {
 	/// <summary>
-	/// Request: type 1 sets the stone of bag slot pkg_index into socket hole_index (1 to 5); type 2 takes the stone of that socket back into the bag.
+	/// Request: type 1 sets the stone of bag slot pkg_index into socket hole_index (1 to 5); type 2
+	/// takes the stone of that socket back into the bag.
 	/// </summary>
 	public class Proto11401722 : ProtoMessage, IDisposable, IObjectInPool {
 		public int pkg_index;

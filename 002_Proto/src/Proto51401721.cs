@@ -5,7 +5,8 @@ using System.Collections.Generic;
 namespace Proto
 {
 	/// <summary>
-	/// Reply to the cloak requests but carving: the worn shape (id, 0 for none), the cloak's level, the player's level, the stones set in the sockets, and the stones in the bag.
+	/// Reply to the cloak requests but carving: the worn shape (id, 0 for none), the cloak's level,
+	/// the player's level, the stones set in the sockets, and the stones in the bag.
 	/// </summary>
 	public class Proto51401721 : ProtoMessage, IDisposable, IObjectInPool {
 		public int id;

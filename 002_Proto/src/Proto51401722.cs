@@ -5,7 +5,8 @@ using System.Collections.Generic;
 namespace Proto
 {
 	/// <summary>
-	/// Reply to carving: the sockets that changed (id 0 when emptied) and the bag slots that changed (amount 0 when emptied).
+	/// Reply to carving: the sockets that changed (id 0 when emptied) and the bag slots that
+	/// changed (amount 0 when emptied).
 	/// </summary>
 	public class Proto51401722 : ProtoMessage, IDisposable, IObjectInPool {
 		public List<ClothInsertInfo> insert = new List<ClothInsertInfo>();

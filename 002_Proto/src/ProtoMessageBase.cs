@@ -52,6 +52,10 @@ namespace Proto
         protected ulong m_field_size;
         protected ProtoField[] m_field_list;
 
+        public ProtoMessage()
+        {
+        }
+
         protected void init_fields()
         {
             this.m_field_list = new ProtoField[this.m_field_size];

@@ -3,7 +3,8 @@ using System;
 namespace Proto
 {
 	/// <summary>
-	/// No field of this message is known; it is read as an empty message and its bytes are stepped over.
+	/// No field of this message is known; it is read as an empty message and its bytes are stepped
+	/// over.
 	/// </summary>
 	public class ProtoThreeMap : ProtoMessage, IDisposable, IObjectInPool {
 		public ProtoThreeMap() : base() {
