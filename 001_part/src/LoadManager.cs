@@ -19,7 +19,6 @@ public class LoadManager
     public void LoadSceneUnity3d(string url, LoadRequest.DownCompleteDelegate onComplete, object customParam, LoadRequest.DownCompleteDelegate onError, object errorParam, int priority)
     {
         LoadParam param = new LoadParam();
-        param.url = url;
         param.assetbundle = AssetBundle.CreateFromFile(url);
         param.customParam = customParam;
         onComplete(param);

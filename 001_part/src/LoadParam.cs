@@ -5,7 +5,6 @@ using UnityEngine;
 /// </summary>
 public class LoadParam
 {
-    public string url;
     public AssetBundle assetbundle;
     public object customParam;
 }

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// An item's icon, with its count when showItemCount is set.
+/// An item's icon.
 /// </summary>
 public class ToolImage : MonoBehaviour
 {
@@ -12,7 +12,6 @@ public class ToolImage : MonoBehaviour
     public int cellType;
 
     private UISprite icon;
-    private UILabel countLabel;
     private ToolVO vo;
 
     void Start()
@@ -45,14 +44,6 @@ public class ToolImage : MonoBehaviour
         {
             this.vo = value;
             this.icon.spriteName = value.id;
-            if (this.showItemCount && this.countLabel == null)
-            {
-                this.countLabel = UICreate.createLabel(base.gameObject, "", 25, -25, 40, 20, 16);
-            }
-            if (this.showItemCount)
-            {
-                this.countLabel.text = value.counts.ToString();
-            }
         }
     }
 
