@@ -149,6 +149,11 @@ public class CloakTests
         Assert.Null(game.show("CarvingWindow"));
         Assert.NotNull(game.show("PiFengModel/pf1002"));
         Assert.Equal("lblForce \"战力 2035\"", game.show("PiFengPanel/lblForce"));
+
+        game.click("btnCarving");
+        game.click("PiFengWindow/btnClose");
+        Assert.Null(game.show("PiFengWindow"));
+        Assert.Null(game.show("CarvingWindow"));
     }
 
     [Fact]

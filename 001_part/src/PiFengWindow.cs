@@ -46,6 +46,7 @@ public class PiFengWindow : Window
 
     public override void destroy()
     {
+        AppFacade.getInstance().SendNotification("menuOpen", new ModuleParam("PiFengCarving", 0, 2));
         AppFacade.getInstance().RemoveMediator(PiFengMediator.NAME);
         instance = null;
         base.destroy();
